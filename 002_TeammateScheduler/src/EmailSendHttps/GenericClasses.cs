@@ -1,0 +1,7 @@
+using System.CodeDom.Compiler;
+
+namespace TeammateScheduler.EmailSendHttps
+{
+    [GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void emailSendHttpsCompletedEventHandler(object sender, emailSendHttpsCompletedEventArgs e);
+}
