@@ -6,6 +6,7 @@ namespace TeamMate.OfficeTma.Models
     /// <summary>
     /// A distinct type lets callers catch connection-string errors apart from other failures.
     /// </summary>
+    [Serializable]
     public class TeamMateSvcInvalidConnectionStringException : Exception
     {
         public TeamMateSvcInvalidConnectionStringException()
